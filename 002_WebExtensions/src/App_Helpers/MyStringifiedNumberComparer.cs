@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using WebExtensions.Models;
+
+namespace WebExtensions.App_Helpers
+{
+    public class MyStringifiedNumberComparer : IEqualityComparer<string>
+    {
+        public bool Equals(string x, string y)
+        {
+            return x.OrbitPatternalizeNumberNoSpaces().Contains(y.OrbitPatternalizeNumberNoSpaces());
+        }
+
+        public int GetHashCode(string obj)
+        {
+            return int.Parse(obj).ToString().GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace WebExtensions.Models
+{
+    /// <summary>
+    /// Plain id and name lookup.
+    /// </summary>
+    public class Plates
+    {
+        public int BaID { get; set; }
+        public string BaName { get; set; }
+    }
+}
