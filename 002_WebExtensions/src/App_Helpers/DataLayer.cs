@@ -1,5 +1,6 @@
+using System.Configuration;
 using System.Data.Entity.Core.EntityClient;
-using System.Data.SqlClient;
+using MySql.Data.MySqlClient;
 using WebExtensions.App_Start;
 
 namespace WebExtensions.App_Helpers
@@ -9,7 +10,9 @@ namespace WebExtensions.App_Helpers
         private string cDataSource, cDatabase, cUserStoreDatabase, cUserName, cPassword;
         public DataLayer()
         {
-            cDataSource = GetConnectionInfo.oOrbitWebCustomers.getcCustDataSource();
+            // The customer's data source names a SQL Server instance; the setting, when present,
+            // names the database server of this machine instead.
+            cDataSource = ConfigurationManager.AppSettings["DatabaseServer"] ?? GetConnectionInfo.oOrbitWebCustomers.getcCustDataSource();
             cDatabase = GetConnectionInfo.oOrbitWebCustomers.getcCustDatabase();
             cUserStoreDatabase = GetConnectionInfo.oOrbitWebCustomers.getcCustUserStoreDatabase();
             cUserName = GetConnectionInfo.oOrbitWebCustomers.getcCustUserName();
@@ -29,21 +32,12 @@ namespace WebExtensions.App_Helpers
         }
         private string BuildConnectionString(string cDataSource, string cDatabase, string cUserName, string cPassword)
         {
-            var sqlBuilder = new SqlConnectionStringBuilder
-            {
-                DataSource = cDataSource,
-                InitialCatalog = cDatabase,
-                UserID = cUserName,
-                Password = cPassword,
-                IntegratedSecurity = false,
-                MultipleActiveResultSets = true,
-                PersistSecurityInfo = false,
-                ApplicationName = "EntityFramework",
-                MaxPoolSize = 100
-            };
+            var sqlBuilder = NewConnectionStringBuilder(cDataSource, cDatabase, cUserName, cPassword);
+            sqlBuilder.PersistSecurityInfo = false;
+            sqlBuilder.MaximumPoolSize = 100;
             var entityBuilder = new EntityConnectionStringBuilder
             {
-                Provider = "System.Data.SqlClient",
+                Provider = "MySql.Data.MySqlClient",
                 Metadata = "res://*/Models.Galvanix.csdl|res://*/Models.Galvanix.ssdl|res://*/Models.Galvanix.msl",
                 ProviderConnectionString = sqlBuilder.ToString()
             };
@@ -55,13 +49,24 @@ namespace WebExtensions.App_Helpers
         }
         private string BuildUserStoreConnectionString(string cDataSource, string cUserStoreDatabase, string cUserName, string cPassword)
         {
-            return new SqlConnectionStringBuilder
+            return NewConnectionStringBuilder(cDataSource, cUserStoreDatabase, cUserName, cPassword).ToString();
+        }
+        private static MySqlConnectionStringBuilder NewConnectionStringBuilder(string cDataSource, string cDatabase, string cUserName, string cPassword)
+        {
+            var builder = new MySqlConnectionStringBuilder
             {
-                DataSource = cDataSource,
-                InitialCatalog = cUserStoreDatabase,
+                Server = cDataSource,
+                Database = cDatabase,
                 UserID = cUserName,
                 Password = cPassword,
-            }.ToString();
+                CharacterSet = "utf8mb4"
+            };
+            string cPort = ConfigurationManager.AppSettings["DatabasePort"];
+            if (cPort != null)
+            {
+                builder.Port = uint.Parse(cPort);
+            }
+            return builder;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Data.Entity;
 using System.Linq;
 using System.Web;
 using WebExtensions.Models;
@@ -10,7 +11,7 @@ namespace WebExtensions.App_Helpers
     {
         public static string OrbitCookie = "OrbitCookie_" + App_Start.GetConnectionInfo.Custid;
         public static string DoctorInfoCookie = "DoctorInfoCookie";
-        public static bool AuthenticateUser(HttpRequestBase request, HttpResponseBase response, GALVANIXEntities oDBContext, ref string MessageData)
+        public static bool AuthenticateUser(HttpRequestBase request, HttpResponseBase response, DbContext oDBContext, ref string MessageData)
         {
             // First get the orbit cookie, if any
             HttpCookie objCookie = request.Cookies[OrbitCookie];
@@ -100,13 +101,13 @@ namespace WebExtensions.App_Helpers
             }
             return true;
         }
-        private static bool CheckIfWebEnabled(HttpCookie objCookie, GALVANIXEntities oDBContext)
+        private static bool CheckIfWebEnabled(HttpCookie objCookie, DbContext oDBContext)
         {
             string BaCode = objCookie["BaId"];
 
             int iBaId = int.Parse(BaCode);
 
-            var aWebUser = oDBContext.Users.Where(s =>
+            var aWebUser = oDBContext.Set<Users>().Where(s =>
                            (s.BaId == iBaId) &&
                            (s.WebLoginEnabled == true))
                 .FirstOrDefault();
@@ -116,7 +117,7 @@ namespace WebExtensions.App_Helpers
             }
             return true;
         }
-        private static bool CheckHaspWebDetailConnection(HttpCookie objCookie, GALVANIXEntities oDBContext)
+        private static bool CheckHaspWebDetailConnection(HttpCookie objCookie, DbContext oDBContext)
         {
             string BaName = objCookie["BaName"];
             string BaId = objCookie["BaId"];
@@ -124,7 +125,7 @@ namespace WebExtensions.App_Helpers
             string SecurityStamp = objCookie["SecurityStamp"];
 
             int iBaId = int.Parse(BaId);
-            var oLastHasp = oDBContext.HaspWebDetail
+            var oLastHasp = oDBContext.Set<HaspWebDetail>()
                 .Where(m => m.OrbitUserId == iBaId)
                 .FirstOrDefault();
 

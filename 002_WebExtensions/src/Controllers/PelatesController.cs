@@ -416,7 +416,7 @@ namespace WebExtensions.Controllers
             FollowUp followUp = new FollowUp()
             {
                 FCompanyId = pelates.PelCode,
-                FStatusId = 1,
+                FStatusId = FollowUpStatus.ΤΗΛΕΦΩΝΟ,
                 FComment = "",
                 FSalesmanId = _userId,
                 FDate = DateTime.Today,

@@ -1,6 +1,31 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 namespace WebExtensions.Models
 {
+    public class FollowUp
+    {
+        public int Id { get; set; }
+        public int FCompanyId { get; set; }
+        [Display(Name = "Ενέργεια")]
+        public FollowUpStatus FStatusId { get; set; }
+        [Display(Name = "Σχόλια")]
+        public string FComment { get; set; }
+        [Display(Name = "Χρήστης")]
+        public int FSalesmanId { get; set; }
+        [Display(Name = "Ημ/νία")]
+        [DataType(DataType.Date)]
+        [DisplayFormat(DataFormatString = "{0:dd-MM-yyyy}")]
+        public DateTime? FDate { get; set; }
+        public int LinkID { get; set; }
+        public string FTimeFrom { get; set; }
+        public string FTimeUpto { get; set; }
+        public string ContactCategCode { get; set; }
+        public string FNotes { get; set; }
+
+        public virtual Users Users { get; set; }
+        public virtual Asthen Asthen { get; set; }
+    }
+
     public enum FollowUpRatings
     {
         [Display(Name = " ")] KENO = 0,

@@ -1,0 +1,6 @@
+namespace WebExtensions.Models
+{
+    public class dtproperties
+    {
+    }
+}
