@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace WebExtensions.Tests
+{
+    public class FollowUpTests
+    {
+        private static int AddFollowUp(int patient, string comment)
+        {
+            return Convert.ToInt32(Site.Scalar(@"INSERT INTO FollowUp (FCompanyId, FStatusId, FComment, FSalesmanId, FDate, LinkID)
+                VALUES (@p0, 1, @p1, 1, '2026-01-15', 0); SELECT LAST_INSERT_ID();", patient, comment));
+        }
+
+        [Fact]
+        public void IndexListsEveryFollowUpAndListOnlyThePatients()
+        {
+            int first = PatientTests.AddPatient("ΕΠΑΦΗΣ", "ΠΡΩΤΟΣ");
+            int second = PatientTests.AddPatient("ΕΠΑΦΗΣ", "ΔΕΥΤΕΡΟΣ");
+            AddFollowUp(first, "κλήση του πρώτου");
+            AddFollowUp(second, "κλήση του δεύτερου");
+            using (var site = Site.SignedIn())
+            {
+                var all = site.Get("FollowUps");
+                var list = site.Get("FollowUps/List/" + first);
+
+                Assert.Contains("κλήση του πρώτου", all.Html);
+                Assert.Contains("κλήση του δεύτερου", all.Html);
+                Assert.Contains("ΕΠΑΦΗΣ ΔΕΥΤΕΡΟΣ", all.Html);
+                Assert.Contains("ΓΡΑΜΜΑΤΕΙΑ", all.Html);
+                Assert.Contains("κλήση του πρώτου", list.Html);
+                Assert.DoesNotContain("κλήση του δεύτερου", list.Html);
+            }
+        }
+
+        [Fact]
+        public void CreateWithATodoAddsTheFollowUpAndRemovesTheAjendaEntry()
+        {
+            int patient = PatientTests.AddPatient("ΑΤΖΕΝΤΑΣ", "ΦΩΤΗΣ");
+            int todo = Convert.ToInt32(Site.Scalar("INSERT INTO Ajenda (ACode1, AjComm) VALUES (@p0, 'να τηλεφωνήσω'); SELECT LAST_INSERT_ID();", patient));
+            using (var site = Site.SignedIn())
+            {
+                var form = site.Get("FollowUps/Create/" + patient + "?comments=επανάκληση&todoID=" + todo);
+                Assert.Contains("ΑΤΖΕΝΤΑΣ ΦΩΤΗΣ", form.Html);
+
+                var result = site.Post("FollowUps/Create", new Dictionary<string, string>
+                {
+                    { "FCompanyId", patient.ToString() }, { "todoID", todo.ToString() }, { "FDate", "2026-12-01" },
+                    { "FStatusId", "2" }, { "FSalesmanId", "1" }, { "FComment", "κλείστηκε ραντεβού" }
+                }, form);
+
+                Assert.Equal("{\"returnValue\":true}", result.Html);
+                Assert.Equal(2, Convert.ToInt32(Site.Scalar("SELECT FStatusId FROM FollowUp WHERE FCompanyId = @p0 AND FComment = 'κλείστηκε ραντεβού'", patient)));
+                Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Ajenda WHERE Id = @p0", todo));
+            }
+        }
+
+        [Fact]
+        public void EditChangesTheCommentAndAnUnknownIdIs404()
+        {
+            int patient = PatientTests.AddPatient("ΑΛΛΑΓΗΣ", "ΣΤΑΥΡΟΣ");
+            int followUp = AddFollowUp(patient, "πριν");
+            using (var site = Site.SignedIn())
+            {
+                var form = site.Get("FollowUps/Edit/" + followUp);
+                var result = site.Post("FollowUps/Edit", new Dictionary<string, string>
+                {
+                    { "Id", followUp.ToString() }, { "FCompanyId", patient.ToString() }, { "LinkID", "0" }, { "FDate", "2026-01-15" },
+                    { "FStatusId", "1" }, { "FSalesmanId", "1" }, { "FComment", "μετά" }
+                }, form);
+
+                Assert.Contains("πριν", form.Html);
+                Assert.Equal("{\"returnValue\":true}", result.Html);
+                Assert.Equal("μετά", Site.Scalar("SELECT FComment FROM FollowUp WHERE Id = @p0", followUp));
+                Assert.Equal(System.Net.HttpStatusCode.NotFound, site.Get("FollowUps/Edit/999999").Status);
+            }
+        }
+
+        [Fact]
+        public void PostWithoutTheAntiforgeryTokenIsRefused()
+        {
+            int patient = PatientTests.AddPatient("ΧΩΡΙΣ", "ΚΛΕΙΔΙ");
+            int followUp = AddFollowUp(patient, "αμετάβλητο");
+            using (var site = Site.SignedIn())
+            {
+                var edit = site.Post("FollowUps/Edit", new Dictionary<string, string> { { "Id", followUp.ToString() }, { "FCompanyId", patient.ToString() }, { "FComment", "παραβίαση" } });
+                var create = site.Post("Asthens/Create", new Dictionary<string, string> { { "AEpon", "ΧΩΡΙΣΚΛΕΙΔΙ" } });
+
+                Assert.DoesNotContain("true", edit.Html);
+                Assert.DoesNotContain("true", create.Html);
+                Assert.Equal("αμετάβλητο", Site.Scalar("SELECT FComment FROM FollowUp WHERE Id = @p0", followUp));
+                Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Asthen WHERE AEpon = 'ΧΩΡΙΣΚΛΕΙΔΙ'"));
+            }
+        }
+    }
+}
