@@ -71,7 +71,7 @@ namespace WebExtensions.Controllers
 
             Pelates pelates = new Pelates(true)
             {
-                PelName = (lastName + firstName).Trim(),
+                PelName = (lastName + " " + firstName).Trim(),
 
                 PelEpag = "ΙΔΙΩΤΗΣ",
                 PelTel1 = phone?.Trim(),
