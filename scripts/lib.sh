@@ -7,7 +7,6 @@ RUN=${RUN:-$ROOT/.run}
 DB_PORT=${DB_PORT:-3307}
 DB_SOCKET=$RUN/mysqld.sock
 STARTED_PIDS=()
-export MONO_IOMAP=all
 
 install_missing() {
     local need=()
