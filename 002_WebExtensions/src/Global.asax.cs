@@ -17,6 +17,12 @@ namespace WebExtensions
                 defaults: new { controller = "Home", action = "Index", id = UrlParameter.Optional }
             );
         }
+
+        protected void Application_BeginRequest()
+        {
+            // Mono writes the responseEncoding of Web.config into Content-Type only when the charset is set.
+            Response.Charset = Response.ContentEncoding.WebName;
+        }
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace WebExtensions.Tests
         private static readonly string[] HomePages = { "Home/Index", "Home/Instructions", "Home/Social", "Home/Inbox", "Home/voicerec", "Home/Widgets", "Home/Chat" };
 
         [Fact]
-        public void HomePagesOpenForASignedInUserAndSendAnAnonymousOneToLogin()
+        public void HomePagesOpenInUtf8ForASignedInUserAndSendAnAnonymousOneToLogin()
         {
             using (var signedIn = Site.SignedIn())
             using (var anonymous = new Site())
@@ -23,6 +23,7 @@ namespace WebExtensions.Tests
                     var page = signedIn.Get(path);
                     Assert.Equal(HttpStatusCode.OK, page.Status);
                     Assert.Equal("/" + path, page.Path);
+                    Assert.Equal("text/html; charset=utf-8", page.ContentType);
                     Assert.Equal("/account/login", anonymous.Get(path).Path);
                 }
                 Assert.Equal(HttpStatusCode.OK, anonymous.Get("Home/ChatSignalR").Status);

@@ -99,12 +99,14 @@ namespace WebExtensions.Tests
         public readonly HttpStatusCode Status;
         public readonly string Path;
         public readonly string Html;
+        public readonly string ContentType;
 
         public Page(HttpResponseMessage response)
         {
             Status = response.StatusCode;
             Path = response.RequestMessage.RequestUri.AbsolutePath;
             Html = WebUtility.HtmlDecode(response.Content.ReadAsStringAsync().Result);
+            ContentType = response.Content.Headers.ContentType?.ToString();
         }
 
         public string Token
