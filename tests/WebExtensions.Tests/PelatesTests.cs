@@ -64,6 +64,17 @@ namespace WebExtensions.Tests
         }
 
         [Fact]
+        public void TheListLoadedWithoutAPageSizeMarksTwentyInThePageSizeBox()
+        {
+            using (var site = Site.SignedIn())
+            {
+                var list = site.Get("Pelates/ListPelates");
+
+                Assert.Equal(new[] { "20" }, Regex.Matches(list.Html, "<option value=\"([^\"]*)\" selected>").Cast<Match>().Select(m => m.Groups[1].Value));
+            }
+        }
+
+        [Fact]
         public void FullNamePrefixAndPhoneSearchesFindTheRightCustomers()
         {
             AddSearchTargets();
