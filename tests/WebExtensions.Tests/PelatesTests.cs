@@ -119,13 +119,15 @@ namespace WebExtensions.Tests
                 fields["PelTown"] = "ΑΘΗΝΑ";
                 fields["PelTk"] = "11111";
                 fields["PelPlace"] = "2";
+                // FollowUp also holds the patients' follow-ups, whose ids may equal a customer code.
+                object lastFollowUp = Site.Scalar("SELECT COALESCE(MAX(Id), 0) FROM FollowUp");
 
                 var result = site.Post("Pelates/Create", fields, form);
 
                 Assert.Equal("{\"success\":true}", result.Html);
                 object code = Site.Scalar("SELECT PelCode FROM Pelates WHERE PelName = 'ΝΕΟΣ ΠΕΛΑΤΗΣ'");
                 Assert.Equal("210 1234567", Site.Scalar("SELECT PelTel1 FROM Pelates WHERE PelCode = @p0", code));
-                Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM FollowUp WHERE FCompanyId = @p0 AND FSalesmanId = 1", code));
+                Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM FollowUp WHERE FCompanyId = @p0 AND FSalesmanId = 1 AND Id > @p1", code, lastFollowUp));
             }
         }
 
