@@ -92,5 +92,40 @@ namespace WebExtensions.Tests
                 Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Asthen WHERE AEpon = 'ΧΩΡΙΣΚΛΕΙΔΙ'"));
             }
         }
+
+        [Fact]
+        public void ACallerWhoseSignInHasExpiredCanNeitherOpenNorPostAFollowUp()
+        {
+            int patient = PatientTests.AddPatient("ΛΗΓΜΕΝΗΣ", "ΣΥΝΔΕΣΗΣ");
+            int followUp = AddFollowUp(patient, "ανέγγιχτο");
+            int todo = Convert.ToInt32(Site.Scalar("INSERT INTO Ajenda (ACode1, AjComm) VALUES (@p0, 'μένει'); SELECT LAST_INSERT_ID();", patient));
+            using (var site = Site.SignedIn())
+            {
+                // The sign-in ticket is gone; the application's own cookie is still there.
+                foreach (System.Net.Cookie cookie in site.Cookies.GetCookies(Site.BaseUri))
+                {
+                    cookie.Expired = cookie.Name.EndsWith("AUTH");
+                }
+                var form = site.Get("FollowUps/Edit/" + followUp);
+                var edit = site.Post("FollowUps/Edit", new Dictionary<string, string>
+                {
+                    { "Id", followUp.ToString() }, { "FCompanyId", patient.ToString() }, { "LinkID", "0" }, { "FDate", "2026-01-15" },
+                    { "FStatusId", "1" }, { "FSalesmanId", "1" }, { "FComment", "αλλαγμένο" }
+                }, form);
+                var create = site.Post("FollowUps/Create", new Dictionary<string, string>
+                {
+                    { "FCompanyId", patient.ToString() }, { "todoID", todo.ToString() }, { "FDate", "2026-12-01" },
+                    { "FStatusId", "2" }, { "FSalesmanId", "1" }, { "FComment", "χωρίς σύνδεση" }
+                }, form);
+
+                Assert.Equal("/account/login", form.Path);
+                Assert.DoesNotContain("ανέγγιχτο", form.Html);
+                Assert.Equal("/account/login", edit.Path);
+                Assert.Equal("/account/login", create.Path);
+                Assert.Equal("ανέγγιχτο", Site.Scalar("SELECT FComment FROM FollowUp WHERE Id = @p0", followUp));
+                Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM Ajenda WHERE Id = @p0", todo));
+                Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM FollowUp WHERE FComment = 'χωρίς σύνδεση'"));
+            }
+        }
     }
 }

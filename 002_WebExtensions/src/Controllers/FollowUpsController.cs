@@ -11,6 +11,7 @@ using WebExtensions.Models;
 
 namespace WebExtensions.Controllers
 {
+    [Authorize]
     public class FollowUpsController : Controller
     {
 
@@ -258,8 +259,11 @@ namespace WebExtensions.Controllers
         protected void DeleteToDo(Int32? id)
         {
             Ajenda a = oDBContext.Ajenda.Find(id);
-            oDBContext.Ajenda.Remove(a);
-            oDBContext.SaveChanges();
+            if (a != null)
+            {
+                oDBContext.Ajenda.Remove(a);
+                oDBContext.SaveChanges();
+            }
         }
 
         /*  BaseFilter. Include here all restrictions that should be applied 
