@@ -119,6 +119,17 @@ namespace WebExtensions.Tests
 
                 Assert.Equal("{\"Success\":false}", result.Html);
                 Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Asthen WHERE AEpon = 'ΑΚΥΡΟΣ'"));
+
+                // Without the application's cookie (BaId) nothing is saved, not even the patient.
+                var form = site.Get("Asthens/Create?msg=ΧΩΡΙΣΧΡΗΣΤΗ");
+                foreach (Cookie cookie in site.Cookies.GetCookies(Site.BaseUri))
+                {
+                    cookie.Expired = cookie.Name.StartsWith("OrbitCookie");
+                }
+                var noUser = site.Post("Asthens/Create", new Dictionary<string, string> { { "AEpon", "ΧΩΡΙΣΧΡΗΣΤΗ" }, { "AMemo", "χωρίς χρήστη" } }, form);
+
+                Assert.Equal("{\"Success\":false}", noUser.Html);
+                Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Asthen WHERE AEpon = 'ΧΩΡΙΣΧΡΗΣΤΗ'"));
             }
         }
 
@@ -128,8 +139,9 @@ namespace WebExtensions.Tests
             int id = AddPatient("ΤΗΛΕΦΩΝΙΔΗΣ", "ΚΩΣΤΑΣ", "210 0000000");
             using (var site = Site.SignedIn())
             {
-                var added = site.Post("Asthens/AddPhoneNumber/" + id, new Dictionary<string, string> { { "phone", "6999 123456" } });
-                var empty = site.Post("Asthens/AddPhoneNumber/" + id, new Dictionary<string, string> { { "phone", "  " } });
+                var form = site.Get("Asthens/AsthenDetails/" + id);
+                var added = site.Post("Asthens/AddPhoneNumber/" + id, new Dictionary<string, string> { { "phone", "6999 123456" } }, form);
+                var empty = site.Post("Asthens/AddPhoneNumber/" + id, new Dictionary<string, string> { { "phone", "  " } }, form);
 
                 Assert.Equal("{\"Success\":true}", added.Html);
                 Assert.Equal("{\"Success\":false}", empty.Html);
@@ -159,15 +171,19 @@ namespace WebExtensions.Tests
         public void GlassesLinksMoveToTheNextAndPreviousRecordAndStopAtTheEnds()
         {
             int id = AddPatient("ΓΥΑΛΑΣ", "ΜΙΧΑΛΗΣ");
-            Site.Execute("INSERT INTO Glasses (ACode1, GLDate) VALUES (@p0, '2024-01-10'), (@p0, '2025-03-05'), (@p0, '2026-06-01')", id);
+            Site.Execute("INSERT INTO Glasses (ACode1, GLDate) VALUES (@p0, '2024-01-10'), (@p0, '2025-03-05'), (@p0, '2025-03-05'), (@p0, '2026-06-01')", id);
             using (var site = Site.SignedIn())
             {
                 var latest = site.Get("Asthens/EikonaList?acode1=" + id);
                 var middle = Follow(site, latest, "prev");
-                var oldest = Follow(site, middle, "prev");
+                var sameDay = Follow(site, middle, "prev");
+                var oldest = Follow(site, sameDay, "prev");
 
                 Assert.Equal("01-06-2026", Shown(latest));
                 Assert.Equal("05-03-2025", Shown(middle));
+                Assert.Equal("05-03-2025", Shown(sameDay));
+                Assert.NotEqual(ShownId(middle), ShownId(sameDay));
+                Assert.Equal(ShownId(middle), ShownId(Follow(site, sameDay, "next")));
                 Assert.Equal("10-01-2024", Shown(oldest));
                 Assert.Equal("10-01-2024", Shown(Follow(site, oldest, "prev")));
                 Assert.Equal("05-03-2025", Shown(Follow(site, oldest, "next")));
@@ -178,6 +194,11 @@ namespace WebExtensions.Tests
         private static string Shown(Page glasses)
         {
             return Regex.Match(glasses.Html, "Ημ/νία: ([0-9-]+)").Groups[1].Value;
+        }
+
+        private static string ShownId(Page glasses)
+        {
+            return Regex.Match(glasses.Html, "data-id=\"([0-9]+)\"").Groups[1].Value;
         }
 
         private static Page Follow(Site site, Page glasses, string nav)

@@ -44,7 +44,7 @@ namespace WebExtensions.Controllers
             string sDataChoium = Request.QueryString["datachoice"];
             try
             {
-                sSearchText = sSearchText.Trim();
+                sSearchText = sSearchText?.Trim();
                 ViewData["SearchText"] = sSearchText;
                 ViewData["DataChoice"] = sDataChoium;
             }
@@ -239,8 +239,7 @@ namespace WebExtensions.Controllers
             bool bSuccess = false;
             if (ModelState.IsValid)
             {
-                AddContact(iAsthen);
-                bSuccess = true;
+                bSuccess = AddContact(iAsthen);
                 return new JsonResult { Data = new { Success = bSuccess } };
             }
             return new JsonResult { Data = new { Success = bSuccess } };
@@ -261,6 +260,7 @@ namespace WebExtensions.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult AddPhoneNumber(int? id, string phone)
         {
             bool bSuccess = false;
@@ -284,8 +284,7 @@ namespace WebExtensions.Controllers
                 {
                     asthen.ATel4 = phone;
                 }
-                oDBContext.SaveChanges();
-                bSuccess = true;
+                bSuccess = oDBContext.SaveChanges() > 0;
             }
             return new JsonResult { Data = new { Success = bSuccess } };
         }
@@ -387,7 +386,7 @@ namespace WebExtensions.Controllers
                 {
                     case "next":
                         eikonaDB = eikonaDB
-                            .Where(d => (d.GLDate > glDate) || ((d.GLDate == glDate) && (d.Id != id)))
+                            .Where(d => (d.GLDate > glDate) || ((d.GLDate == glDate) && (d.Id > id)))
                             .OrderBy(d => d.GLDate)
                             .ThenBy(d => d.Id);
 
@@ -395,7 +394,7 @@ namespace WebExtensions.Controllers
 
                     case "prev":
                         eikonaDB = eikonaDB
-                            .Where(d => (d.GLDate < glDate) || ((d.GLDate == glDate) && (d.Id != id)))
+                            .Where(d => (d.GLDate < glDate) || ((d.GLDate == glDate) && (d.Id < id)))
                             .OrderByDescending(d => d.GLDate)
                             .ThenByDescending(d => d.Id);
                         break;
@@ -441,13 +440,13 @@ namespace WebExtensions.Controllers
             }
             return PartialView("_ListEikona", eikona);
         }
-        protected void AddContact(Asthen asthen)
+        protected bool AddContact(Asthen asthen)
         {
             cookieValues = WebValidator.GetCookieData(Request);
-            // If the cookie objCookie is empty, redirect to the login
+            // If the cookie objCookie is empty, nothing is saved
             if (cookieValues == null)
             {
-                RedirectToAction("login", "account");
+                return false;
             }
             if (asthen.APatron == null)
             {
@@ -475,6 +474,7 @@ namespace WebExtensions.Controllers
             };
             oDBContext.FollowUp.Add(followup);
             oDBContext.SaveChanges();
+            return true;
         }
         private IQueryable<Special> SpecialBaseFilter(IQueryable<Special> s)
         {
