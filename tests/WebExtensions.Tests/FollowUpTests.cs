@@ -81,15 +81,22 @@ namespace WebExtensions.Tests
         {
             int patient = PatientTests.AddPatient("ΧΩΡΙΣ", "ΚΛΕΙΔΙ");
             int followUp = AddFollowUp(patient, "αμετάβλητο");
+            int customer = Convert.ToInt32(Site.Scalar("INSERT INTO Pelates (PelName, DealerID) VALUES ('ΧΩΡΙΣ ΚΛΕΙΔΙ', 0); SELECT LAST_INSERT_ID();"));
             using (var site = Site.SignedIn())
             {
                 var edit = site.Post("FollowUps/Edit", new Dictionary<string, string> { { "Id", followUp.ToString() }, { "FCompanyId", patient.ToString() }, { "FComment", "παραβίαση" } });
                 var create = site.Post("Asthens/Create", new Dictionary<string, string> { { "AEpon", "ΧΩΡΙΣΚΛΕΙΔΙ" } });
+                var patientPhone = site.Post("Asthens/AddPhoneNumber/" + patient, new Dictionary<string, string> { { "phone", "6900 111222" } });
+                var customerPhone = site.Post("Pelates/AddPhoneNumber/" + customer, new Dictionary<string, string> { { "phone", "6900 111222" } });
 
                 Assert.DoesNotContain("true", edit.Html);
                 Assert.DoesNotContain("true", create.Html);
+                Assert.DoesNotContain("true", patientPhone.Html);
+                Assert.DoesNotContain("true", customerPhone.Html);
                 Assert.Equal("αμετάβλητο", Site.Scalar("SELECT FComment FROM FollowUp WHERE Id = @p0", followUp));
                 Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Asthen WHERE AEpon = 'ΧΩΡΙΣΚΛΕΙΔΙ'"));
+                Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Asthen WHERE ACode1 = @p0 AND ATel1 IS NOT NULL", patient));
+                Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM Pelates WHERE PelCode = @p0 AND PelTel1 IS NOT NULL", customer));
             }
         }
 

@@ -91,12 +91,20 @@ namespace WebExtensions.Tests
         public void TheDealerFilterHidesAnotherDealersCustomersAndDealerZeroSeesAll()
         {
             AddSearchTargets();
+            int code = AddCustomer("ΑΛΛΟΥ ΑΝΤΙΠΡΟΣΩΠΟΥ", "210 3030303", "", 1);
             using (var site = Site.SignedIn())
             {
+                var form = site.Get("Pelates/PelatesDetails/" + code);
+                var fields = Fields(form);
+                fields["PelName"] = "ΑΛΛΑΓΗ ΑΠΟ ΑΛΛΟΝ";
                 try
                 {
                     Site.Execute("UPDATE Salesman SET DealerID = 2 WHERE BaID = 1");
                     Assert.Equal(new[] { "ΚΑΡΑΜΑΝΛΗΣ ΘΑΝΟΣ" }, Search(site, "ΚΑΡΑ", "PelatesFullname"));
+                    Assert.Equal("{\"success\":false}", site.Post("Pelates/PelatesDetails/" + code, fields, form).Html);
+                    Assert.Equal("{\"success\":false}", site.Post("Pelates/AddPhoneNumber/" + code, new Dictionary<string, string> { { "phone", "6944 303030" } }, form).Html);
+                    Assert.Equal("ΑΛΛΟΥ ΑΝΤΙΠΡΟΣΩΠΟΥ", Site.Scalar("SELECT PelName FROM Pelates WHERE PelCode = @p0", code));
+                    Assert.Equal(DBNull.Value, Site.Scalar("SELECT PelTel2 FROM Pelates WHERE PelCode = @p0", code));
                 }
                 finally
                 {
@@ -160,13 +168,18 @@ namespace WebExtensions.Tests
                 var fields = Fields(form);
                 Assert.Equal("1", fields["DealerID"]);
                 fields["PelSxolia"] = "νέο σχόλιο";
+                var noPlace = new Dictionary<string, string>(fields) { ["PelPlace"] = "0" };
+                object lastFollowUp = Site.Scalar("SELECT COALESCE(MAX(Id), 0) FROM FollowUp");
 
+                var refused = site.Post("Pelates/PelatesDetails/" + code, noPlace, form);
+                Assert.Equal("παλιό", Site.Scalar("SELECT PelSxolia FROM Pelates WHERE PelCode = @p0", code));
                 var result = site.Post("Pelates/PelatesDetails/" + code, fields, form);
 
+                Assert.Equal("{\"success\":false}", refused.Html);
                 Assert.Equal("{\"success\":true}", result.Html);
                 Assert.Equal("νέο σχόλιο", Site.Scalar("SELECT PelSxolia FROM Pelates WHERE PelCode = @p0", code));
                 Assert.Equal("τρίτος όροφος", Site.Scalar("SELECT PelDrSxol FROM Pelates WHERE PelCode = @p0", code));
-                Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM FollowUp WHERE FCompanyId = @p0", code));
+                Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM FollowUp WHERE FCompanyId = @p0 AND Id > @p1", code, lastFollowUp));
                 Assert.Equal(HttpStatusCode.NotFound, site.Get("Pelates/PelatesDetails/999999").Status);
                 Assert.Equal(HttpStatusCode.BadRequest, site.Get("Pelates/PelatesDetails").Status);
             }
@@ -178,9 +191,10 @@ namespace WebExtensions.Tests
             int code = AddCustomer("ΤΗΛΕΦΩΝΟΥ ΑΝΝΑ", "210 1010101", "", 1);
             using (var site = Site.SignedIn())
             {
-                var added = site.Post("Pelates/AddPhoneNumber/" + code, new Dictionary<string, string> { { "phone", "6944 202020" } });
-                var empty = site.Post("Pelates/AddPhoneNumber/" + code, new Dictionary<string, string> { { "phone", "" } });
-                var unknown = site.Post("Pelates/AddPhoneNumber/999999", new Dictionary<string, string> { { "phone", "6944 202020" } });
+                var form = site.Get("Pelates/PelatesDetails/" + code);
+                var added = site.Post("Pelates/AddPhoneNumber/" + code, new Dictionary<string, string> { { "phone", "6944 202020" } }, form);
+                var empty = site.Post("Pelates/AddPhoneNumber/" + code, new Dictionary<string, string> { { "phone", "" } }, form);
+                var unknown = site.Post("Pelates/AddPhoneNumber/999999", new Dictionary<string, string> { { "phone", "6944 202020" } }, form);
 
                 Assert.Equal("{\"success\":true}", added.Html);
                 Assert.Equal("{\"success\":false}", empty.Html);

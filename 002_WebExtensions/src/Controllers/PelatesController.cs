@@ -93,8 +93,7 @@ namespace WebExtensions.Controllers
                 return Json(new { success = false });
             }
 
-            AddContact(pelates, true);
-            return Json(new { success = true });
+            return Json(new { success = AddContact(pelates, true) });
         }
 
         public ActionResult PelatesDetails(int? id)
@@ -118,11 +117,17 @@ namespace WebExtensions.Controllers
         [ValidateAntiForgeryToken]
         public JsonResult PelatesDetails(Pelates pelates)
         {
-            AddContact(pelates, false);
-            return Json(new { success = true });
+            // Only a client of the salesman's own list (his dealer's) may be changed.
+            if (!ModelState.IsValid || !ApplySearchFilter(_dbContext.Pelates, "", null).Any(p => p.PelCode == pelates.PelCode))
+            {
+                return Json(new { success = false });
+            }
+
+            return Json(new { success = AddContact(pelates, false) });
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public JsonResult AddPhoneNumber(int? id, string phone)
         {
             if (!id.HasValue)
@@ -130,7 +135,7 @@ namespace WebExtensions.Controllers
                 return Json(new { success = false });
             }
 
-            Pelates pelates = _dbContext.Pelates.Find(id);
+            Pelates pelates = ApplySearchFilter(_dbContext.Pelates, "", null).FirstOrDefault(p => p.PelCode == id);
             if (pelates == null)
             {
                 return Json(new { success = false });
@@ -151,8 +156,7 @@ namespace WebExtensions.Controllers
                 {
                     pelates.PelTel3 = phone;
                 }
-                _dbContext.SaveChanges();
-                return Json(new { success = true });
+                return Json(new { success = _dbContext.SaveChanges() > 0 });
             }
             return Json(new { success = false });
         }
@@ -376,11 +380,11 @@ namespace WebExtensions.Controllers
             return System.Text.RegularExpressions.Regex.Replace(phoneNumber, @"[^\d]", "");
         }
 
-        private void AddContact(Pelates pelates, bool newRec)
+        private bool AddContact(Pelates pelates, bool newRec)
         {
             if (!TryGetUserId())
             {
-                return;
+                return false;
             }
 
             if(string.IsNullOrWhiteSpace(pelates.PelEmail))
@@ -429,6 +433,7 @@ namespace WebExtensions.Controllers
 
             _dbContext.FollowUp.Add(followUp);
             _dbContext.SaveChanges();
+            return true;
         }
 
         protected override void Dispose(bool disposing)
@@ -448,13 +453,17 @@ namespace WebExtensions
     {
         public static void SendMail(string MailTo, string MailFrom, string Subject, string MailBody, WebExtensions.Models.CARPETDBEntities oDBContext)
         {
-            System.Net.Mail.MailMessage oMail = new System.Net.Mail.MailMessage(MailFrom, MailTo);
-            oMail.Subject = Subject;
-            oMail.IsBodyHtml = true;
-            oMail.Body = MailBody;
-            
-            System.Net.Mail.SmtpClient oSmtpClient = OrbitSMTPClient(oDBContext);
-            oSmtpClient.Send(oMail);
+            using (System.Net.Mail.MailMessage oMail = new System.Net.Mail.MailMessage(MailFrom, MailTo))
+            {
+                oMail.Subject = Subject;
+                oMail.IsBodyHtml = true;
+                oMail.Body = MailBody;
+
+                using (System.Net.Mail.SmtpClient oSmtpClient = OrbitSMTPClient(oDBContext))
+                {
+                    oSmtpClient.Send(oMail);
+                }
+            }
         }
 
         public static System.Net.Mail.SmtpClient OrbitSMTPClient(WebExtensions.Models.CARPETDBEntities oDBContext)
