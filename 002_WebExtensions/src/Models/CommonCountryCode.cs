@@ -279,14 +279,10 @@ namespace WebExtensions.Models
         AS,
         [Display(Name = "AD")]
         AD,
+        [Display(Name = "AO")]
+        AO,
         [Display(Name = "AW")]
         AW,
-        /// <summary>
-        /// AM2 shows the same display name as AM (62), but its number is 134. A list built from
-        /// display names shows "AM" twice, and the two entries map to different stored numbers.
-        /// </summary>
-        [Display(Name = "AM")]
-        AM2,
         [Display(Name = "BD")]
         BD,
         [Display(Name = "BB")]
@@ -302,16 +298,13 @@ namespace WebExtensions.Models
         [Display(Name = "BO")]
         BO,
         /// <summary>
-        /// BW2 = 127 is the same number as BW. The two names are aliases, so a stored 127 cannot
-        /// tell them apart. Enum.GetName and ToString may return either name for that value. Code
-        /// that lists every member (for example Enum.GetValues) yields 127 twice.
+        /// BW2 = 141 is the code of the second Botswana entry of CommonCountryName (BOTSWANA2), with
+        /// the same display name as BW (127).
         /// </summary>
         [Display(Name = "BW")]
-        BW2 = 127,
+        BW2 = 141,
         /// <summary>
-        /// This is set explicitly because BW2 = 127 would otherwise make BN 128, clashing with the
-        /// implicit member at that number. 141 stays unused. Members after this count on from 142:
-        /// BF = 143 through CD = 151.
+        /// Members after this count on from 142: BF = 143 through CD = 151.
         /// </summary>
         [Display(Name = "BN")]
         BN = 142,
@@ -404,7 +397,7 @@ namespace WebExtensions.Models
         [Display(Name = "MR")]
         MR,
         /// <summary>
-        /// The gaps at 137, 141, 152 and 176 are not members. Casting one of those numbers to this
+        /// The gaps at 137, 152 and 176 are not members. Casting one of those numbers to this
         /// enum gives a value for which Enum.IsDefined is false and which has no display name.
         /// </summary>
         [Display(Name = "FM")]
