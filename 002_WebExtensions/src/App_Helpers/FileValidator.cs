@@ -9,11 +9,13 @@ namespace WebExtensions.App_Helpers
         {
             try
             {
-                var img = Image.FromStream(stream);
-                stream.Seek(0, SeekOrigin.Begin);
-                return System.Drawing.Imaging.ImageFormat.Jpeg.Equals(img.RawFormat) ||
-                    System.Drawing.Imaging.ImageFormat.Png.Equals(img.RawFormat) ||
-                    System.Drawing.Imaging.ImageFormat.Gif.Equals(img.RawFormat);
+                using (var img = Image.FromStream(stream))
+                {
+                    stream.Seek(0, SeekOrigin.Begin);
+                    return System.Drawing.Imaging.ImageFormat.Jpeg.Equals(img.RawFormat) ||
+                        System.Drawing.Imaging.ImageFormat.Png.Equals(img.RawFormat) ||
+                        System.Drawing.Imaging.ImageFormat.Gif.Equals(img.RawFormat);
+                }
             }
             catch
             {

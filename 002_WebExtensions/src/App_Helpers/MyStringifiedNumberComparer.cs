@@ -7,12 +7,12 @@ namespace WebExtensions.App_Helpers
     {
         public bool Equals(string x, string y)
         {
-            return x.OrbitPatternalizeNumberNoSpaces().Contains(y.OrbitPatternalizeNumberNoSpaces());
+            return x.OrbitPatternalizeNumberNoSpaces() == y.OrbitPatternalizeNumberNoSpaces();
         }
 
         public int GetHashCode(string obj)
         {
-            return int.Parse(obj).ToString().GetHashCode();
+            return obj.OrbitPatternalizeNumberNoSpaces().GetHashCode();
         }
     }
 }

@@ -6,13 +6,12 @@ namespace WebExtensions.App_Helpers
     {
         public static string StripRTF(string inputRtf)
         {
-            RichTextBox rtBox = new RichTextBox
+            using (RichTextBox rtBox = new RichTextBox())
             {
-                Rtf = inputRtf
-            };
-            string outputRtfStrippedTxt = rtBox.Text;
-            rtBox.Dispose();
-            return outputRtfStrippedTxt;
+                rtBox.Rtf = inputRtf;
+                string outputRtfStrippedTxt = rtBox.Text;
+                return outputRtfStrippedTxt;
+            }
         }
     }
 }

@@ -105,7 +105,11 @@ namespace WebExtensions.App_Helpers
         {
             string BaCode = objCookie["BaId"];
 
-            int iBaId = int.Parse(BaCode);
+            int iBaId;
+            if (!int.TryParse(BaCode, out iBaId))
+            {
+                return false;
+            }
 
             var aWebUser = oDBContext.Set<Users>().Where(s =>
                            (s.BaId == iBaId) &&

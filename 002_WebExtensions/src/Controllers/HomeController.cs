@@ -92,7 +92,7 @@ namespace WebExtensions.Controllers
 
                 doctorCookie.Values["doctorID"] = doctorId;
                 doctorCookie.Values["doctorName"] = System.Web.HttpUtility.UrlEncode(doctorName);
-                doctorCookie.Expires = System.DateTime.Now.AddMinutes(15552000);
+                doctorCookie.Expires = System.DateTime.Now.AddSeconds(15552000);
 
                 Response.Cookies.Add(doctorCookie);
 

@@ -10,7 +10,7 @@ namespace WebExtensions.Models.HelpClasses
         /// first to read as "from minimum to maximum".
         /// </summary>
         public const string StringLength = "Το πεδίο {0} πρέπει να έχει μήκος από {2} έως {1} χαρακτήρες";
-        public const string NumberLength = "Το πεδίο {0} πρέπει να έχει τιμή από {2} έως {1}";
+        public const string NumberLength = "Το πεδίο {0} πρέπει να έχει τιμή από {1} έως {2}";
         public const string Email = "Μη έγκυρη διεύθυνση email";
         public const string Phone = "Μη έγκυρος αριθμός τηλεφώνου";
         /// <summary>
