@@ -73,6 +73,8 @@ namespace WebExtensions.Tests
                 Assert.Equal("{\"returnValue\":true}", result.Html);
                 Assert.Equal("μετά", Site.Scalar("SELECT FComment FROM FollowUp WHERE Id = @p0", followUp));
                 Assert.Equal(System.Net.HttpStatusCode.NotFound, site.Get("FollowUps/Edit/999999").Status);
+                // A customer's follow-up is in the same list, and no patient has its code.
+                Assert.Contains("του πελάτη", site.Get("FollowUps/Edit/" + AddFollowUp(999999, "του πελάτη")).Html);
             }
         }
 

@@ -100,7 +100,7 @@ namespace WebExtensions.Tests
         {
             using (var site = Site.SignedIn())
             {
-                var page = site.Get("FollowUps/Create/999999");
+                var page = site.Get("FollowUps/List");
 
                 Assert.Equal("/Error/Error500", page.Path);
                 Assert.Contains("Σφάλμα διακομιστή", page.Html);

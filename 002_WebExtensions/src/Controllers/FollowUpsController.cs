@@ -237,7 +237,7 @@ namespace WebExtensions.Controllers
             return oDBContext.Asthen.
                                 Where(x => x.ACode1 == id).
                                 Select(x => new { LinkFullDescr = x.AEpon + " " + x.AOnom }).
-                                FirstOrDefault().LinkFullDescr;
+                                FirstOrDefault()?.LinkFullDescr;
         }
 
 
