@@ -94,6 +94,8 @@ namespace WebExtensions.Tests
                 var form = site.Get("Asthens/Create?msg=ΝΕΟΦΥΤΟΥ ΙΩΑΝΝΑ");
                 Assert.Contains("value=\"ΝΕΟΦΥΤΟΥ\"", form.Html);
                 Assert.Contains("value=\"ΙΩΑΝΝΑ\"", form.Html);
+                // FollowUp also holds the customers' follow-ups, whose codes may equal a patient's id.
+                object lastFollowUp = Site.Scalar("SELECT COALESCE(MAX(Id), 0) FROM FollowUp");
 
                 var result = site.Post("Asthens/Create", new Dictionary<string, string>
                 {
@@ -102,7 +104,7 @@ namespace WebExtensions.Tests
 
                 Assert.Equal("{\"Success\":true}", result.Html);
                 object id = Site.Scalar("SELECT ACode1 FROM Asthen WHERE AEpon = 'ΝΕΟΦΥΤΟΥ'");
-                Assert.Equal("ζήτησε ραντεβού", Site.Scalar("SELECT FComment FROM FollowUp WHERE FCompanyId = @p0", id));
+                Assert.Equal("ζήτησε ραντεβού", Site.Scalar("SELECT FComment FROM FollowUp WHERE FCompanyId = @p0 AND Id > @p1", id, lastFollowUp));
                 Assert.Equal("", Site.Scalar("SELECT AMemo FROM Asthen WHERE ACode1 = @p0", id));
             }
         }
