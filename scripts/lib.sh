@@ -2,7 +2,7 @@
 # Shared by start.sh and test.sh: installs what is missing, starts the project's own MariaDB and
 # the site (mono-fastcgi-server4 behind nginx), and stops again only what it started.
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
-SITE=$ROOT/002_WebExtensions/src
+SITE=$ROOT/WebExtensions/src
 RUN=${RUN:-$ROOT/.run}
 DB_PORT=${DB_PORT:-3307}
 DB_SOCKET=$RUN/mysqld.sock
