@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using WebExtensions.App_Helpers;
@@ -96,11 +97,11 @@ namespace WebExtensions.Controllers
 
                 Response.Cookies.Add(doctorCookie);
 
-                return Json((new k<bool, string>(true, "Doctor Data stored in cookie.")));
+                return Json(new KeyValuePair<bool, string>(true, "Doctor Data stored in cookie."));
             }
             catch (Exception ex)
             {
-                return Json((new k<bool, string>(false , "Error: " + ex.Message)));
+                return Json(new KeyValuePair<bool, string>(false, "Error: " + ex.Message));
             }
         }
 
