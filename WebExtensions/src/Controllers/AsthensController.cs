@@ -41,12 +41,12 @@ namespace WebExtensions.Controllers
                 return RedirectToAction("login", "account");
             }
             string sSearchText = Request.QueryString["searchtext"];
-            string sDataChoium = Request.QueryString["datachoice"];
+            string sDataChoice = Request.QueryString["datachoice"];
             try
             {
                 sSearchText = sSearchText?.Trim();
                 ViewData["SearchText"] = sSearchText;
-                ViewData["DataChoice"] = sDataChoium;
+                ViewData["DataChoice"] = sDataChoice;
             }
             catch
             { }
@@ -373,8 +373,7 @@ namespace WebExtensions.Controllers
             param = Request.QueryString["id"];
             int.TryParse(param, out id);
 
-            param = Request.QueryString["nav"];
-            navigate = param;
+            navigate = Request.QueryString["nav"];
 
             IQueryable<Glasses> eikonaDB = (oDBContext.Glasses.Where(d => d.ACode1 == acode1));
             Glasses eikona = eikonaDB.OrderByDescending(d => d.GLDate)
