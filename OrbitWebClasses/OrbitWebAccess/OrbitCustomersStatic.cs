@@ -2,6 +2,6 @@ using System.Collections.Generic;
 
 namespace OrbitWebClasses.OrbitWebAccess {
     public static class OrbitCustomersStatic {
-        public static global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<int, string>> LansavanList;
+        public static List<KeyValuePair<int, string>> LansavanList;
     }
 }

@@ -9,8 +9,7 @@ namespace WebExtensions.App_Helpers
             using (RichTextBox rtBox = new RichTextBox())
             {
                 rtBox.Rtf = inputRtf;
-                string outputRtfStrippedTxt = rtBox.Text;
-                return outputRtfStrippedTxt;
+                return rtBox.Text;
             }
         }
     }
