@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds everything and runs the tests. The tests of the jobs go through the running site: this
+# Builds everything and runs the tests. The tests of the screens go through the running site: this
 # starts a MariaDB of its own and a copy of the site on free local ports, and stops them after.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)

@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using MySql.Data.MySqlClient;
 using Xunit;
 
-// Every test of a job goes through the one running site and signs in as the same user: one at a time.
+// Every test of a screen goes through the one running site and signs in as the same user: one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace WebExtensions.Tests
